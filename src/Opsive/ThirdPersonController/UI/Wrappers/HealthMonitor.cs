@@ -1,0 +1,13 @@
+using UnityEngine;
+using Opsive.ThirdPersonController.Wrappers;
+
+namespace Opsive.ThirdPersonController.UI.Wrappers
+{
+    /// <summary>
+    /// Empty subclass; all behaviour comes from the library UI base class.
+    /// </summary>
+    public class HealthMonitor : Opsive.ThirdPersonController.UI.HealthMonitor
+    {
+
+    }
+}
