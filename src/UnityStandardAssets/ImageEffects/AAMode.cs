@@ -1,11 +1,11 @@
 using UnityEngine;
 
 namespace UnityStandardAssets.ImageEffects {
+    /// <summary>
+    /// Values are explicit, so serialized settings keep their meaning even if entries are
+    /// reordered.
+    /// </summary>
     public enum AAMode {
-        /// <summary>
-        /// Values are explicit, so serialized settings keep their meaning even if entries are
-        /// reordered.
-        /// </summary>
         FXAA2 = 0,
         FXAA3Console = 1,
         FXAA1PresetA = 2,
